@@ -5,13 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Foundation;
 using Welririx.MetaData;
-using Welririx.Foundation.Data;
-using Welririx.Foundation.Export;
-using Welririx.Foundation.Interface;
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Configuration;
 namespace Welririx.BRABERO {
 [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
 public abstract class ReleaseNoteComponentBase

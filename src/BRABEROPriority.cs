@@ -4,7 +4,6 @@ namespace Welririx.BRABERO {
 
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.ComponentCode;
 	using Welririx.Core.Business;
 
 	/// <summary>

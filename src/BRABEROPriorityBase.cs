@@ -7,7 +7,6 @@ namespace Welririx.BRABERO {
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
 
 
 	/// <summary>
@@ -499,7 +498,7 @@ namespace Welririx.BRABERO {
 
 		[Serializable]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class BRABEROPriorityBaseData : ComponentCodeData<BRABEROPriorityBaseData> {
+		public class BRABEROPriorityBaseData : ComponentCodeData<BRABEROPriorityBaseData>, IComponentCodeData {
 
 			#region Constructors
 

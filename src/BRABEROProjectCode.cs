@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Utility;
 
 
 namespace Welririx.BRABERO

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.QueryEngine;
 //##DO NOT ADD ANY ADDITIONAL CLASS IMPORTS AFTER THIS BLOCK! ADD THEM IN "Imports" REGION (SEE BELOW)
 #region Class Imports
 #endregion

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
-using Welririx.Utility;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;

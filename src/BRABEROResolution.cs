@@ -3,8 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Utility;
-using Welririx.Core.Security;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;

@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Cache;
-using Welririx.Attachments.Business;
 
 namespace Welririx.BRABERO
 {

@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Cache;
-using Welririx.Attachments.Business;
 
 namespace Welririx.BRABERO
 {

@@ -6,8 +6,6 @@ namespace Welririx.BRABERO
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.ComponentCode;
-    using Welririx.Core.Security;
 
     /// <summary>
     /// This object represents the properties and methods of a BRABEROSource.

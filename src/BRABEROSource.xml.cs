@@ -6,12 +6,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.ComponentCode;
-using ComponentParts = Welririx.Core.ComponentCode.ComponentParts;
-using SearchUtility = Welririx.Core.SearchUtility;
-using Welririx.Threading;
 
 namespace Welririx.BRABERO
 {

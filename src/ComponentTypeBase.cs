@@ -6,10 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.ComponentCode;
-using Welririx.Security.Authentication;
-using Welririx.Security.Authorization;
-using Welririx.Attachments;
 using System.CodeDom.Compiler;
 
 namespace Welririx.BRABERO

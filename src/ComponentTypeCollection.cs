@@ -1,12 +1,8 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
-using Welririx.Core.Logging;
-using Welririx.Core.Messaging;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -4,15 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Rules;
-using Welririx.Core.Business.ComponentFactories;
 using Welririx.Core.Data;
-using Welririx.Core.Collections.Paged;
-using Welririx.Core.Collections.SortableBindingList;
-using Welririx.Core.Selection;
-using Welririx.Core.Selection.Collection;
-using Welririx.Core.State;
-using Welririx.CommonServices;
 
 namespace Welririx.BRABERO
 {

@@ -1,11 +1,5 @@
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Base;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Logging;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -1,9 +1,6 @@
 using System;
 using Welririx;
 using Welririx.Core;
-using Welririx.Core.Collections;
-using Welririx.Utility;
-using Welririx.Output;
 
 namespace Welririx.BRABERO
 {

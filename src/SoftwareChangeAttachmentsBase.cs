@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Data;

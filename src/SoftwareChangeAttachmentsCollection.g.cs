@@ -2,11 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
-using Welririx.Core.Utilities.BusinessComponent;
-using Welririx.Core.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 
 namespace Welririx.BRABERO
 {

@@ -3,11 +3,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utilities;
-using Welririx.Core.Utilities.BusinessComponent;
-using Welririx.Core.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 namespace Welririx.BRABERO
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -10,7 +10,6 @@ using Welririx.MetaData;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.CodeObjects;
 using Welririx.Core.Attachments;
 
 namespace Welririx.BRABERO

@@ -9,10 +9,7 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Web;
 
-using Welririx.Foundation;
 
 #endregion
 

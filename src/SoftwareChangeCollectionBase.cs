@@ -1,16 +1,10 @@
 using System;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
-using Welririx.Core.Logging;
-using Welririx.Core.Workflow;
 namespace Welririx.BRABERO
 {
     /// <summary>

@@ -8,7 +8,6 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Reporting;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 

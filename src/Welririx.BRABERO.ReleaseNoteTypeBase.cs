@@ -10,7 +10,6 @@ using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Reporting;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 
