@@ -375,7 +375,7 @@ public abstract class ReleaseNoteComponentBase
     protected override Result CheckAllRequired() {
         Result oResult = Result.Success;
         oResult = base.CheckAllRequired();
-        if (IsNull("COMPONENTKEY") && ComponentStatus != ComponentProcessStatus.SubComponentPending) {
+        if (IsNull("COMPONENTKEY") && ComponentStatus != ComponentProcessStatus.Create) {
             oResult = oResult.Add(new Result(3546000, ResultSeverity.Error, LoadLocalString("Component_ErrorRequired", "ComponentKey", "ReleaseNoteComponent")));
         }
         if (IsNull("NAME")) {

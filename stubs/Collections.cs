@@ -59,7 +59,7 @@ namespace Welririx.Core.Business {
 			if (!IsLoaded || FilterText() != _loadedFilter) LoadByKey();
 		}
 
-		/// <summary>Reads the rows that match the filter; children not yet stored stay.</summary>
+		/// <summary>Reads the rows that match the filter, but for the null row; children not yet stored stay.</summary>
 		public override Result LoadByKey() {
 			_items.RemoveAll(i => i.IsLoaded);
 			_loadedFilter = FilterText();
@@ -76,7 +76,7 @@ namespace Welririx.Core.Business {
 						Component child = New(ChildMoniker);
 						child.ReadRow(reader);
 						child.Parent = this;
-						_items.Add(child);
+						if (!child.IsNullRow()) _items.Add(child);
 					}
 				}
 				return Result.Success;

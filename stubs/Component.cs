@@ -227,6 +227,9 @@ namespace Welririx.Core.Business {
 			IsValid = true;
 		}
 
+		/// <summary>Whether this is the row that an empty link names: key " " or 1 in a table that has one.</summary>
+		internal bool IsNullRow() => Schema.HasNullRec && KeyColumns.All(k => Equals(GetField(k.Column), " ") || Equals(GetField(k.Column), 1));
+
 		internal bool KeysSet() => KeyColumns.Count > 0 && KeyColumns.All(k => !IsNull(k.Column));
 
 		private string KeyText() => string.Join(", ", KeyColumns.Select(k => k.Column + " " + GetField(k.Column)));
@@ -288,6 +291,11 @@ namespace Welririx.Core.Business {
 
 		private Result Checks() => CheckAllRequired().Add(CheckChildrenInDatabase());
 
+		/// <summary>Reads the row of a component given only its key, so that its checks see the stored values.</summary>
+		private void LoadIfKeyOnly() {
+			if (!_loaded && !_loadTried && KeysSet()) LoadByKey();
+		}
+
 		/// <summary>Checks, numbers an empty numbered key, inserts the row and, when asked, the child collections.</summary>
 		protected internal Result AddInternal() {
 			ComponentStatus = ComponentProcessStatus.Create;
@@ -329,6 +337,7 @@ namespace Welririx.Core.Business {
 
 		/// <summary>Checks, then writes the changed columns of the row of the key and, when asked, the child collections.</summary>
 		protected internal Result UpdateInternal() {
+			LoadIfKeyOnly();
 			Result result = Checks();
 			if (!result.IsSuccess) return result;
 			List<string> changed = Schema.Columns.Keys.Where(c => IsDirty(c) && !KeyColumns.Any(k => Same(k.Column, c))).ToList();
@@ -350,6 +359,7 @@ namespace Welririx.Core.Business {
 
 		/// <summary>Checks, then deletes the row of the key.</summary>
 		protected internal Result DeleteInternal() {
+			LoadIfKeyOnly();
 			Result result = Checks();
 			if (!result.IsSuccess) return result;
 			List<object> values = new List<object>();

@@ -12,7 +12,7 @@ namespace Welririx.Core.Data {
 	}
 
 	/// <summary>What a component is doing: <c>Create</c> (also spelled <c>Created</c>) while it is being added.</summary>
-	public enum ComponentProcessStatus { None, Create, Created = Create, SubComponentPending }
+	public enum ComponentProcessStatus { None, Create, Created = Create }
 
 	/// <summary>One column of a component's key.</summary>
 	[Serializable]

@@ -8,18 +8,10 @@ namespace Welririx.BRABERO.Tests
 {
 	public class SoftwareChangeTests : Fresh
 	{
-		private static Employee Employee(string id)
-		{
-			Employee e = new Employee { EmployeeID = id };
-			Assert.True(e.Add().IsSuccess);
-			return e;
-		}
-
 		private SoftwareChange Stored()
 		{
-			ProductFamily family = new ProductFamily { ProductFamilyKey = 7 };
-			Assert.True(family.Add().IsSuccess);
-			Assert.True(new BRABEROProjectCode { Code = "R1", Description = "Release 1" }.Add().IsSuccess);
+			ProductFamily family = Family(7);
+			Stored(new BRABEROProjectCode { Code = "R1", Description = "Release 1" });
 			SoftwareChange sc = new SoftwareChange
 			{
 				SoftwareChangeDescription = "Fix the report",
@@ -56,6 +48,29 @@ namespace Welririx.BRABERO.Tests
 
 			Assert.True(again.Delete().IsSuccess);
 			Assert.False(new SoftwareChange { SoftwareChangeKey = sc.SoftwareChangeKey }.LoadByKey().IsSuccess);
+		}
+
+		[Fact]
+		public void ALinkToARowNotStoredFailsTheSaveAndWritesNothing()
+		{
+			SoftwareChange noEmployee = new SoftwareChange { SoftwareChangeDescription = "x", AssignedTo = new Employee { EmployeeID = "NOBODY" } };
+			Result r = noEmployee.Create();
+			Assert.True(r.HasFailed);
+			Assert.Equal(1376000, r[0].Code);
+
+			SoftwareChange noRelease = new SoftwareChange { SoftwareChangeDescription = "y", Release = new BRABEROProjectCode { Code = "NONE" } };
+			r = noRelease.Create();
+			Assert.Equal(1376010, r[0].Code);
+
+			Assert.Equal(0, new SoftwareChangeCollection().Count);
+		}
+
+		[Fact]
+		public void UpdateWithoutAKeyFails()
+		{
+			Result r = new SoftwareChange { SoftwareChangeDescription = "no key" }.UpdateSC();
+			Assert.True(r.HasFailed);
+			Assert.Equal(1376011, r[0].Code);
 		}
 	}
 }
