@@ -157,9 +157,14 @@ namespace Welririx.Core.Business {
 				SetField(link.ChildColumn, parent.GetField(link.ParentColumn));
 				UnderlyingDataStore.SetNotNull(link.ChildColumn);
 				UnderlyingDataStore.SetDirty(link.ChildColumn);
-				foreach (string name in _children.Where(c => !(c.Value is ComponentCollection)).Select(c => c.Key).ToList()) {
-					_children.Remove(name);
-				}
+				DropLinks();
+			}
+		}
+
+		/// <summary>Drops the linked children, made from the old values; the child collections follow the key.</summary>
+		private void DropLinks() {
+			foreach (string name in _children.Where(c => !(c.Value is ComponentCollection)).Select(c => c.Key).ToList()) {
+				_children.Remove(name);
 			}
 		}
 
@@ -221,7 +226,7 @@ namespace Welririx.Core.Business {
 				if (isNull) data.SetNull(column); else data.SetNotNull(column);
 			}
 			data.ClearDirty();
-			_children.Clear();
+			DropLinks();
 			_loaded = true;
 			_loadTried = false;
 			IsValid = true;
