@@ -64,56 +64,5 @@ namespace Welririx.Core {
 		public virtual string Description { get { return (string)GetDataValue(_descriptionColumn); } set { SetDataValue(_descriptionColumn, value); } }
 		public virtual DateTime EffectiveDate { get { return (DateTime)GetDataValue(_effectiveColumn); } set { SetDataValue(_effectiveColumn, value); } }
 		public virtual DateTime ExpireDate { get { return (DateTime)GetDataValue(_expireColumn); } set { SetDataValue(_expireColumn, value); } }
-
-		public override bool IsEffective =>
-			(ExpireDate == NullDefault.DateTimeDefault || ExpireDate.Date >= DateTime.Now.Date)
-			&& (EffectiveDate == NullDefault.DateTimeDefault || EffectiveDate.Date <= DateTime.Now.Date);
-
-		/// <summary>Reads the columns every code table has.</summary>
-		public override object GetDataValue(string name) {
-			string column = name.ToUpperInvariant();
-			if (column != "CODE" && CanAutoLoad(name)) LoadByKey();
-			switch (column) {
-				case "ADDBY": return _componentCodeData.ADDBY;
-				case "ADDDTTM": return _componentCodeData.ADDDTTM;
-				case "CODE": return _componentCodeData.CODE;
-				case "DESCRIPT": return _componentCodeData.DESCRIPT;
-				case "EFFDATE": return _componentCodeData.EFFDATE;
-				case "EXPDATE": return _componentCodeData.EXPDATE;
-				case "MODBY": return _componentCodeData.MODBY;
-				case "MODDTTM": return _componentCodeData.MODDTTM;
-				default: return base.GetDataValue(name);
-			}
-		}
-
-		/// <summary>Writes the columns every code table has; a new code unloads the row.</summary>
-		public override Result SetDataValue(string name, object value) {
-			string column = name.ToUpperInvariant();
-			Type type;
-			switch (column) {
-				case "ADDBY": case "CODE": case "DESCRIPT": case "MODBY": type = typeof(string); break;
-				case "ADDDTTM": case "EFFDATE": case "EXPDATE": case "MODDTTM": type = typeof(DateTime); break;
-				default: return base.SetDataValue(name, value);
-			}
-			if (!type.IsInstanceOfType(value)) {
-				return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
-			}
-			if (!Equals(GetDataValue(column), value)) {
-				_componentCodeData.SetDirty(column);
-				switch (column) {
-					case "ADDBY": _componentCodeData.ADDBY = (string)value; break;
-					case "ADDDTTM": _componentCodeData.ADDDTTM = (DateTime)value; break;
-					case "CODE": IsValid = false; IsLoaded = false; _componentCodeData.CODE = (string)value; NotifyParent(); break;
-					case "DESCRIPT": _componentCodeData.DESCRIPT = (string)value; break;
-					case "EFFDATE": _componentCodeData.EFFDATE = (DateTime)value; break;
-					case "EXPDATE": _componentCodeData.EXPDATE = (DateTime)value; break;
-					case "MODBY": _componentCodeData.MODBY = (string)value; break;
-					case "MODDTTM": _componentCodeData.MODDTTM = (DateTime)value; break;
-				}
-				InternalOnPropertyChanged(column, value);
-			}
-			if (IsEmptyValue(value)) _componentCodeData.SetNull(column); else _componentCodeData.SetNotNull(column);
-			return Result.Success;
-		}
 	}
 }

@@ -3,7 +3,6 @@
 // (Welririx.Core.Attachments). Each keeps only its key, in the tables of platform.sql.
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 

@@ -38,7 +38,6 @@ namespace Welririx.Core {
 		public Exception Exception { get; }
 
 		public Result this[int index] => _items[index];
-		public int Count => _items.Count;
 
 		public bool HasFailed => _items.Any(i => i.Severity >= ResultSeverity.ErrorStringIdentifier);
 		public bool HasFailedOrHadWarnings => _items.Any(i => i.Severity >= ResultSeverity.Warning);

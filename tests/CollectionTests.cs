@@ -1,7 +1,6 @@
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.BRABERO.Tests

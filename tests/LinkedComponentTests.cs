@@ -1,7 +1,5 @@
-using System;
 using Welririx.Core;
 using Welririx.Core.Attachments;
-using Welririx.Core.Business;
 using Xunit;
 
 namespace Welririx.BRABERO.Tests
@@ -26,7 +24,7 @@ namespace Welririx.BRABERO.Tests
 			Assert.False(new ProgramFile { FileKey = file.FileKey }.LoadByKey().IsSuccess);
 
 			Result r = new ProgramFile { Name = "x.cs", SubGroup = new FilesSubGroup { Code = "NONE" } }.Add();
-			Assert.Contains(3006001L, Codes(r));
+			Assert.Equal(3006001, r[0].Code);
 		}
 
 		[Fact]
@@ -42,7 +40,7 @@ namespace Welririx.BRABERO.Tests
 			Assert.False(link.LoadByKey().IsSuccess);
 
 			Result r = new SoftwareChangeAttachments { SoftwareChange = sc, Attachment = new Attachment { AttachmentKey = 41 } }.Add();
-			Assert.Contains(3562001L, Codes(r));
+			Assert.Equal(3562001, r[0].Code);
 		}
 
 		[Fact]
@@ -96,13 +94,6 @@ namespace Welririx.BRABERO.Tests
 			Assert.True(again.QAScriptFlag);
 			Assert.True(again.Delete().IsSuccess);
 			Assert.False(new ReleaseNote { ReleaseNoteKey = note.ReleaseNoteKey }.LoadByKey().IsSuccess);
-		}
-
-		private static System.Collections.Generic.List<long> Codes(Result r)
-		{
-			System.Collections.Generic.List<long> codes = new System.Collections.Generic.List<long>();
-			for (int i = 0; i < r.Count; i++) codes.Add(r[i].Code);
-			return codes;
 		}
 	}
 }
