@@ -333,7 +333,6 @@ namespace Welririx.Core.Business {
 				data.ClearDirty();
 				_loaded = true;
 				IsValid = true;
-				ComponentStatus = ComponentProcessStatus.None;
 				return result.Add(SaveCollections());
 			} finally {
 				ComponentStatus = ComponentProcessStatus.None;
