@@ -1676,7 +1676,7 @@ namespace Welririx.BRABERO
 						{
 							_releaseNoteBaseData.SetDirty("NOTETEXT_SEARCH");
 							_releaseNoteBaseData.NOTETEXT_SEARCH = (System.String)value;
-							InternalOnPropertyChanged("NOTETEXT", _releaseNoteBaseData.NOTETEXT);
+							InternalOnPropertyChanged("NOTETEXT_SEARCH", _releaseNoteBaseData.NOTETEXT_SEARCH);
 						}
 						if (Welririx.Core.Business.Component.IsEmptyValue(value))
 						{

@@ -1880,6 +1880,7 @@ protected override Result CheckChildrenInDatabase()
 					Release = Release;
 			}
 			r = SoftwareChangeAttachments.CheckInDatabase();
+			s = s.Add(r);
 			return s;
 		}
 		#endregion CheckChildrenInDatabase
@@ -2193,7 +2194,7 @@ protected override Result CheckChildrenInDatabase()
 						{
 							_softwareChangeBaseData.SetDirty("CHGDESC_SEARCH");
 							_softwareChangeBaseData.CHGDESC_SEARCH = (System.String)value;
-							InternalOnPropertyChanged("CHGDESC", _softwareChangeBaseData.CHGDESC);
+							InternalOnPropertyChanged("CHGDESC_SEARCH", _softwareChangeBaseData.CHGDESC_SEARCH);
 						}
 
 						if ( IsEmptyValue(value) )

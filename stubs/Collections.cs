@@ -83,6 +83,13 @@ namespace Welririx.Core.Business {
 			});
 		}
 
+		/// <summary>Succeeds when the rows that each new or changed child refers to are stored.</summary>
+		public override Result CheckInDatabase() {
+			Result result = Result.Success;
+			foreach (Component item in _items.Where(i => !i.IsLoaded || i.HasChanges())) result.Add(item.CheckChildrenInDatabase());
+			return result;
+		}
+
 		/// <summary>Stores the new and changed children, their link columns filled from <paramref name="parent"/>.</summary>
 		internal Result SaveItems(Component parent) {
 			LinkTo(parent);
